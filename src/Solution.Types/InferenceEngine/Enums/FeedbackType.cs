@@ -1,0 +1,10 @@
+namespace Solution.Types.InferenceEngine.Enums
+{
+    public enum FeedbackType
+    {
+        NoFeedback = 0,
+        DelayFeedback,
+        InferredFeedback,
+        ImmediatelyFeedback
+    }
+}

@@ -1,0 +1,9 @@
+namespace Solution.Types.InferenceEngine.Enums
+{
+    public enum InferredFeedbackType
+    {
+        Unknown,
+        InferredYes,
+        InferredNo
+    }
+}

@@ -1,0 +1,10 @@
+namespace Solution.Types.InferenceEngine.Enums
+{
+    public enum UserFeedbackType
+    {
+        Unknown,
+        Yes,
+        No,
+        IDontKnow
+    }
+}
