@@ -1,5 +1,3 @@
-using VAIOCareToolkit.CommandXmeSupport;
-
 namespace Solution.Types.CommandXME
 {
     /// <summary>

@@ -1,0 +1,8 @@
+using Solution.Types.InferenceEngine.KnowledgeClasses;
+
+namespace Solution.Types.InferenceEngine
+{
+    public class ComponentKnowledge : AbstractKnowledge
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Solution.Types.InferenceEngine.KnowledgeClasses
+{
+    [Serializable]
+    [DataContract]
+    public abstract class AbstractKnowledge
+    {
+    }
+}

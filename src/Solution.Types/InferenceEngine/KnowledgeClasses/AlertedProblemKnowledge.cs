@@ -1,0 +1,6 @@
+namespace Solution.Types.InferenceEngine.KnowledgeClasses
+{
+    public class AlertedProblemKnowledge : AbstractKnowledge
+    {
+    }
+}

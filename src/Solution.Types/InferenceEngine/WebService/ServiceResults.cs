@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Solution.Types.InferenceEngine.WebService
+{
+    [Serializable]
+    [DataContract]
+    public class ServiceResults
+    {
+    }
+}
