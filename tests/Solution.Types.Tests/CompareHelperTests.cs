@@ -1,10 +1,30 @@
+using System.Collections.Generic;
+using Solution.Types.Helpers;
 using Solution.Types.InferenceEngine.KnowledgeClasses;
 using Xunit;
 
 namespace Solution.Types.Tests
 {
+    public class Tagged
+    {
+        public List<string> Tags { get; set; }
+
+        public string Name { get; set; }
+    }
+
     public class CompareHelperTests
     {
+        [Fact]
+        public void PropertiesAfterAnEmptyListAreCompared()
+        {
+            var x = new Tagged { Tags = new List<string>(), Name = "a" };
+
+            Assert.False(CompareHelper.AreEqual(x, new Tagged { Tags = new List<string>(), Name = "b" }));
+            Assert.True(CompareHelper.AreEqual(x, new Tagged { Tags = new List<string>(), Name = "a" }));
+            Assert.False(CompareHelper.AreEqual(new Tagged { Tags = new List<string> { "p" }, Name = "a" },
+                new Tagged { Tags = new List<string> { "q" }, Name = "a" }));
+        }
+
         [Fact]
         public void SymptomsAreEqualOnlyWithTheSameValues()
         {

@@ -55,7 +55,7 @@ namespace Solution.Types.Helpers
 				    if (xValueCollection.Count() != yValueCollection.Count())
 				        return false;
 				    if (xValueCollection.Count == 0)
-				        return true;
+				        continue;
 				    
                     var typeX = xValueCollection.First().GetType();
 				    var typeY = yValueCollection.First().GetType();
