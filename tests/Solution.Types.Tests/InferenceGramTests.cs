@@ -42,5 +42,21 @@ namespace Solution.Types.Tests
             Assert.Equal(1, InferenceGram.Compare(Gram(), null));
             Assert.Equal(1, InferenceGram.Compare(null, Gram()));
         }
+
+        [Fact]
+        public void CompareAgentRequestFeedbacks()
+        {
+            InferenceGram Requests(string second, int resolved = 2)
+            {
+                var gram = Gram();
+                gram.Agent.ProblemsResolved = resolved;
+                gram.Agent.RequestFeedbacks.Add(new RequestFeedbackKnowledge { MissingFeedbackId = second });
+                return gram;
+            }
+
+            Assert.Equal(0, InferenceGram.Compare(Requests("m2"), Requests("m2")));
+            Assert.Equal(1, InferenceGram.Compare(Requests("m2"), Requests("m3")));
+            Assert.Equal(1, InferenceGram.Compare(Requests("m2"), Requests("m2", 3)));
+        }
     }
 }

@@ -117,7 +117,7 @@ namespace Solution.Types.InferenceEngine
                 if (x.RequestFeedbacks.Count() != y.RequestFeedbacks.Count())
                     return 1;
 
-                if (x.RequestFeedbacks.Any(item => y.RequestFeedbacks.Any(item2 => !item.Equals(item2))))
+                if (x.RequestFeedbacks.Any(item => y.RequestFeedbacks.All(item2 => !item.Equals(item2))))
                     return 1;
 
                 resultInt = CompareSolutionReport(x.SolutionReport, y.SolutionReport);
