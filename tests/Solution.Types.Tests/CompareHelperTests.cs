@@ -10,6 +10,8 @@ namespace Solution.Types.Tests
         public List<string> Tags { get; set; }
 
         public string Name { get; set; }
+
+        public string Note;
     }
 
     public class CompareHelperTests
@@ -23,6 +25,7 @@ namespace Solution.Types.Tests
             Assert.True(CompareHelper.AreEqual(x, new Tagged { Tags = new List<string>(), Name = "a" }));
             Assert.False(CompareHelper.AreEqual(new Tagged { Tags = new List<string> { "p" }, Name = "a" },
                 new Tagged { Tags = new List<string> { "q" }, Name = "a" }));
+            Assert.False(CompareHelper.AreEqual(new Tagged(), new Tagged { Note = "n" }));
         }
 
         [Fact]
@@ -33,6 +36,9 @@ namespace Solution.Types.Tests
 
             Assert.True(x.Equals(y));
             y.FirstDetectedTime = "g";
+            Assert.False(x.Equals(y));
+            y.FirstDetectedTime = "f";
+            x.Result = null;
             Assert.False(x.Equals(y));
         }
     }

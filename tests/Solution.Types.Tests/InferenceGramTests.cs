@@ -41,6 +41,11 @@ namespace Solution.Types.Tests
             Assert.Equal(1, InferenceGram.Compare(Gram(), Gram(false)));
             Assert.Equal(1, InferenceGram.Compare(Gram(), null));
             Assert.Equal(1, InferenceGram.Compare(null, Gram()));
+            Assert.Equal(0, InferenceGram.Compare(new InferenceGram(), new InferenceGram()));
+            Assert.Equal(1, InferenceGram.Compare(new InferenceGram { Symptoms = Gram().Symptoms }, Gram()));
+            var noRequests = Gram();
+            noRequests.Agent.RequestFeedbacks = null;
+            Assert.Equal(1, InferenceGram.Compare(noRequests, Gram()));
         }
 
         [Fact]

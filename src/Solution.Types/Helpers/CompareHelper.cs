@@ -75,6 +75,8 @@ namespace Solution.Types.Helpers
 						if (valueX.CompareTo(valueY) != 0)
 							return false;
 					}
+					else if (propertyInfo.GetValue(x, null) == null)
+						return false;
 				}
 			}
 			
@@ -98,6 +100,8 @@ namespace Solution.Types.Helpers
 						if (valueX.CompareTo(valueY) != 0)
 							return false;
 					}
+					else if (fieldInfo.GetValue(x) == null)
+						return false;
 				}
 			}
 

@@ -92,6 +92,9 @@ namespace Solution.Types.InferenceEngine
 
         public static int CompareAgentData(AgentKnowledge x, AgentKnowledge y)
         {
+            if ((x != null && y == null) || (x == null && y != null)) return 1;
+            if (x == null) return 0;
+
             var logger = LoggerEx.Instance;
 
             try
@@ -131,7 +134,7 @@ namespace Solution.Types.InferenceEngine
                 logger.Error(e);
             }
 
-            return 0;
+            return 1;
         }
 
         private static int CompareSolutionReport(SolutionReportKnowledge x, SolutionReportKnowledge y)
