@@ -2,8 +2,8 @@ using System;
 
 namespace Solution.Types.Time
 {
-    /*Inference Engine농함 DateTime멜륩연.屬셨崎콘供냥Terra縑혁珂굶뒈VS뒈遼getbertra뒈례굶뒈NowUtc昑렀鍋
-     * 돕Terra連넣珂 IE談槨UTC珂。*/
+    /* Inference Engine DateTime helper: Terra gives times in UTC, and they are turned into local time here,
+     * until Terra supports local time and the IE moves to UTC. */
     public class TerraDateTime
     {
         public static DateTime ToLocalTime(string dtString)
