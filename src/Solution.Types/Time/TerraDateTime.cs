@@ -15,9 +15,9 @@ namespace Solution.Types.Time
 
             try
             {
-                var now = DateTime.Parse(dtString);
-                DateTime nowWithUtc = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second, now.Millisecond, DateTimeKind.Utc);
-                localTime = nowWithUtc.ToLocalTime();
+                var parsedTime = DateTime.Parse(dtString);
+                DateTime utcTime = new DateTime(parsedTime.Year, parsedTime.Month, parsedTime.Day, parsedTime.Hour, parsedTime.Minute, parsedTime.Second, parsedTime.Millisecond, DateTimeKind.Utc);
+                localTime = utcTime.ToLocalTime();
             }
             catch
             {
