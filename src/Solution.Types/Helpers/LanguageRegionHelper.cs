@@ -100,7 +100,7 @@ namespace Solution.Types.Helpers
             return tmpList.ToArray();
         }
 
-        public static string[] GetLanguagesForRegion(VAIOCareToolkit.Localization.RegionEnum region, bool twoLetterLanguageOnly = false )
+        public static string[] GetLanguagesForRegion(RegionEnum region, bool twoLetterLanguageOnly = false )
         {
             switch (region)
             {

@@ -55,31 +55,31 @@ namespace Solution.Types.InferenceEngine
 
             var logger = LoggerEx.Instance;
 
-            logger.Debug(String.Format("   Comparing Diagnostics items"));
+            logger.Debug("   Comparing Diagnostics items");
 
             var resultInt = CompareList(x.Diagnostics, y.Diagnostics);
             if (resultInt != 0)
                 return resultInt;
 
-            logger.Debug(String.Format("   Comparing Solutions items"));
+            logger.Debug("   Comparing Solutions items");
 
             resultInt = CompareList(x.Solutions, y.Solutions);
             if (resultInt != 0)
                 return resultInt;
 
-            logger.Debug(String.Format("   Comparing Problems items"));
+            logger.Debug("   Comparing Problems items");
 
             resultInt = CompareList(x.Problems, y.Problems);
             if (resultInt != 0)
                 return resultInt;
 
-            logger.Debug(String.Format("   Comparing Symptoms items"));
+            logger.Debug("   Comparing Symptoms items");
 
             resultInt = CompareList(x.Symptoms, y.Symptoms);
             if (resultInt != 0)
                 return resultInt;
 
-            logger.Debug(String.Format("   Comparing Agent items"));
+            logger.Debug("   Comparing Agent items");
 
             resultInt = CompareAgentData(x.Agent, y.Agent);
             if (resultInt != 0)

@@ -19,7 +19,7 @@ namespace Solution.Types.Time
 
         public static DateTime UtcNow
         {
-            get { return _setTime != null ?(DateTime)_setTime.Value.ToUniversalTime() : DateTime.UtcNow; }
+            get { return _setTime != null ? _setTime.Value.ToUniversalTime() : DateTime.UtcNow; }
             set{ _setTime = value; }
         }
 
